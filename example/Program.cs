@@ -1,4 +1,4 @@
-// Plays the engine's part: makes the scene, sends each typed handler name, runs a frame and prints the state.
+// Plays the engine's part: makes the scene; each typed line runs a frame and prints the state.
 using System;
 using System.Linq;
 using UnityEngine;
@@ -15,8 +15,13 @@ foreach (var script in scripts)
 var line = "";
 do
 {
-    // A click on Select does nothing while the button is not interactable.
-    if (line != "SelectCar" || selection.Select.interactable)
+    var words = line.Split(' ');
+    if (words[0] == "movement")
+    {
+        bullet.movement = new Vector3 { x = float.Parse(words[1]), y = float.Parse(words[2]), z = float.Parse(words[3]) };
+    }
+    // Like a real button, Select ignores clicks while not interactable.
+    else if (line != "SelectCar" || selection.Select.interactable)
     {
         selection.SendMessage(line);
     }

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class BulletRotate : MonoBehaviour {
 
-    Vector3 movement;
+    public Vector3 movement;
 
     void Start()
     {

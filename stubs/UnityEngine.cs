@@ -33,7 +33,7 @@ namespace UnityEngine
 
     public struct Quaternion
     {
-        // Keeps the direction it looks along; no quaternion math.
+        // The direction it looks along; no quaternion math.
         public Vector3 forward;
 
         public static Quaternion LookRotation(Vector3 forward) => new Quaternion { forward = forward };
@@ -41,7 +41,7 @@ namespace UnityEngine
 
     public static class PlayerPrefs
     {
-        // Nothing here saves prefs: every key reads as never set.
+        // No prefs are saved here: every key reads as unset.
         public static int GetInt(string key) => 0;
     }
 
